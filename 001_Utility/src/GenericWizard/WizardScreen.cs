@@ -36,6 +36,14 @@ namespace Utility.GenericWizard
         public static Font boldFont = new Font( "Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, 0 );
 
         /// <summary>
+        /// Constructor
+        /// </summary>
+        public WizardScreen()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
         /// Gets or sets the screen's name.
         /// </summary>
         public String screenName
@@ -168,6 +176,7 @@ namespace Utility.GenericWizard
             // Starts disabled; EnableButton turns it on by screen name.
             sectionLabel.Enabled = false;
             sectionLabel.BorderStyle = BorderStyle.FixedSingle;
+            sectionLabel.Click += Button_Click;
         }
 
         /// <summary>
