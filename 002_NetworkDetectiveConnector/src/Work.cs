@@ -53,6 +53,13 @@ namespace NetworkDetectiveConnector {
             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
          }
 
+         // The SOAP calls and the uploads both go through the default proxy.
+         if(Options.proxyHost != "") {
+            System.Net.WebProxy proxy = new System.Net.WebProxy(Options.proxyHost, Options.proxyPort);
+            if(Options.proxyUser != "") proxy.Credentials = new System.Net.NetworkCredential(Options.proxyUser, Options.proxyPwd);
+            System.Net.WebRequest.DefaultWebProxy = proxy;
+         }
+
 
          // Install-key and config-id lookups run before the connector ID check, so neither one
          // needs -id.
@@ -156,7 +163,10 @@ namespace NetworkDetectiveConnector {
             }
 
             if(Options.forCM) {
-               ProcessCmFlowForFolder();
+               string cmResult = ProcessCmFlowForFolder();
+               Console.WriteLine("");
+               if(cmResult != "") Console.WriteLine("Final Result: FAILED: " + cmResult);
+               else Console.WriteLine("Final Result: SUCCESS");
                return;
             }
 
