@@ -1,0 +1,9 @@
+namespace PushDeployToolWizard
+{
+    /// <summary>
+    /// A credential kept in SharedData.credsList.
+    /// </summary>
+    public class Cred
+    {
+    }
+}
