@@ -17,6 +17,8 @@ fi
 if ! cmp -s certs/portal.crt /usr/local/share/ca-certificates/portal-stub.crt; then
   cp certs/portal.crt /usr/local/share/ca-certificates/portal-stub.crt
   update-ca-certificates >/dev/null 2>&1
+  # Mono's store drops a replaced certificate of the same name first; a second sync adds the new one.
+  if command -v cert-sync >/dev/null; then cert-sync /etc/ssl/certs/ca-certificates.crt >/dev/null 2>&1 || true; fi
 fi
 dotnet build -c Release -o bin/out PortalStub.csproj >bin-build.log 2>&1 || { cat bin-build.log; exit 1; }
 pkill -f "PortalStub.dll" || true
