@@ -21,8 +21,13 @@ if ! cmp -s certs/portal.crt /usr/local/share/ca-certificates/portal-stub.crt; t
   if command -v cert-sync >/dev/null; then cert-sync /etc/ssl/certs/ca-certificates.crt >/dev/null 2>&1 || true; fi
 fi
 dotnet build -c Release -o bin/out PortalStub.csproj >bin-build.log 2>&1 || { cat bin-build.log; exit 1; }
-pkill -f "PortalStub.dll" || true
+# Stops only the stand-in that an earlier run of this script started.
+if [ -f stub.pid ] && kill -0 "$(cat stub.pid)" 2>/dev/null; then
+  kill "$(cat stub.pid)"
+  while kill -0 "$(cat stub.pid)" 2>/dev/null; do sleep 0.2; done
+fi
 nohup dotnet bin/out/PortalStub.dll "$port" >stub.log 2>&1 &
+echo $! > stub.pid
 for i in $(seq 1 60); do
   curl -s -o /dev/null https://go.portal.test:"$port"/ && exit 0
   sleep 1

@@ -26,6 +26,8 @@ namespace Tests
             Assert.True( form.Visible );
             Assert.Same( form, form.wizardControl.Parent );
             Assert.Equal( DockStyle.Fill, form.wizardControl.Dock );
+            Assert.False( form.wizardControl.GetBackButton().Enabled );
+            Assert.False( form.wizardControl.GetNextButton().Enabled );
             form.Invoke( (Action)( () => form.wizardControl.GetCancelButton().PerformClick() ) );
             Assert.True( ui.Join( 20000 ) );
         }

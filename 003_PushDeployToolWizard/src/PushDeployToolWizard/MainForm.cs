@@ -5,7 +5,7 @@ namespace PushDeployToolWizard
 {
     /// <summary>
     /// The program's main window. It holds the wizard control, filling the window, and closes
-    /// when the wizard is cancelled or finished.
+    /// when the wizard is cancelled or finished. The wizard holds no screens, so only Cancel is on.
     /// </summary>
     public class MainForm : Form
     {
@@ -18,6 +18,7 @@ namespace PushDeployToolWizard
             wizardControl.Dock = DockStyle.Fill;
             wizardControl.OnCancel += ( sender, e ) => Close();
             wizardControl.OnFinish += ( sender, e ) => Close();
+            wizardControl.SetWizardButtons( false, false, true );
             Controls.Add( wizardControl );
         }
     }
