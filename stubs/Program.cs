@@ -95,7 +95,7 @@ app.MapPost("/remotewcf/ConnectorTransfer.svc", async ctx => {
     else if (Value(request, "Cipher") != CipherFor(Value(request, "Domain"))) fault = Fault("Invalid cipher");
     else {
         XElement contents = Member(request, "Contents");
-        XElement include = contents.Elements().FirstOrDefault(e => e.Name.LocalName == "Include");
+        XElement include = Member(contents, "Include");
         byte[] bytes = include == null ? Convert.FromBase64String(contents.Value)
             : parts.First(p => p.Id == WebUtility.UrlDecode(((string)include.Attribute("href")).Substring(4))).Content;
         string path = Path.Combine(uploadDir, Path.GetFileName(Value(request, "Name")));

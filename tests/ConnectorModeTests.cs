@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using Utility;
 using Xunit;
+using static Tests.ConnectorTests;
 
 namespace Tests
 {
@@ -13,12 +14,7 @@ namespace Tests
     /// </summary>
     public class ConnectorModeTests
     {
-        static readonly string Uploads = Path.Combine( ConnectorTests.Root, "stubs/uploads" );
-
-        static string Run( params string[] args )
-        {
-            return ConnectorTests.Run( args );
-        }
+        static readonly string Uploads = Path.Combine( Root, "stubs/uploads" );
 
         /// <summary>
         /// A new folder holding the given files, each named after a new unique prefix.
@@ -40,6 +36,16 @@ namespace Tests
         static string Metadata( string name )
         {
             return Uploaded( name + ".metadata" );
+        }
+
+        /// <summary>
+        /// The names of the files in an uploaded zip, sorted.
+        /// </summary>
+        static string[] UploadedZipEntries( string name )
+        {
+            string extracted = MyUtility.GetTemporaryDirectory( 100 );
+            Zip.Extract( Path.Combine( Uploads, name ), extracted );
+            return Array.ConvertAll( Directory.GetFiles( extracted ), Path.GetFileName ).Sorted();
         }
 
         /// <summary>
@@ -119,9 +125,7 @@ namespace Tests
             string output = Run( "-id", "CONN-1001", "-d", dir, "-zipname", Path.Combine( dir, prefix + "bundle" ) );
             Assert.Contains( "Final Result: SUCCESS", output );
             Assert.Equal( prefix + "d.zip", Uploaded( prefix + "d.zip" ) );
-            string extracted = MyUtility.GetTemporaryDirectory( 100 );
-            Zip.Extract( Path.Combine( Uploads, prefix + "bundle.zip" ), extracted );
-            Assert.Equal( new[] { prefix + "a.ndf", prefix + "b.SDF" }, Array.ConvertAll( Directory.GetFiles( extracted ), Path.GetFileName ).Sorted() );
+            Assert.Equal( new[] { prefix + "a.ndf", prefix + "b.SDF" }, UploadedZipEntries( prefix + "bundle.zip" ) );
             Assert.False( File.Exists( Path.Combine( dir, prefix + "a.ndf" ) ) );
             Assert.True( File.Exists( Path.Combine( dir, prefix + "c.txt" ) ) );
         }
@@ -150,10 +154,8 @@ namespace Tests
                 if ( f != zip ) File.Delete( f );
 
             Assert.Contains( "Final Result: SUCCESS", Run( "-id", "CONN-1001", "-cm", "-f", zip ) );
-            string extracted = MyUtility.GetTemporaryDirectory( 100 );
-            Zip.Extract( Path.Combine( Uploads, prefix + "s.zip" ), extracted );
             Assert.Equal( new[] { "is-cyberscan.txt", "is-euiscan.txt", prefix + "s.cdf", prefix + "s.sdf", prefix + "x.vul", "scan-type.txt" }.Sorted(),
-                Array.ConvertAll( Directory.GetFiles( extracted ), Path.GetFileName ).Sorted() );
+                UploadedZipEntries( prefix + "s.zip" ) );
             Assert.Contains( "scancontents=", Metadata( prefix + "s.zip" ) );
             Assert.Equal( prefix + "n.ndf", Uploaded( prefix + "n.ndf" ) );
 

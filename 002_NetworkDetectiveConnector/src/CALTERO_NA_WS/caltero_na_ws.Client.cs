@@ -300,8 +300,6 @@ namespace NetworkDetectiveConnector.CALTERO_NA_WS {
         
         private System.Threading.SendOrPostCallback GetScheduledActionsByAccount2OperationCompleted;
         
-        private System.Threading.SendOrPostCallback IsValidConnectorOperationCompleted;
-        
         /// <summary>
         /// Takes the service's address from the setting caltero_na_ws_Url in the program's .config file.
         /// </summary>
@@ -578,25 +576,6 @@ namespace NetworkDetectiveConnector.CALTERO_NA_WS {
             object[] results = this.Invoke("IsValidConnector", new object[] {
                         connectorId});
             return ((bool)(results[0]));
-        }
-        
-        public void IsValidConnectorAsync(string connectorId) {
-            this.IsValidConnectorAsync(connectorId, null);
-        }
-        
-        public void IsValidConnectorAsync(string connectorId, object userState) {
-            if ((this.IsValidConnectorOperationCompleted == null)) {
-                this.IsValidConnectorOperationCompleted = new System.Threading.SendOrPostCallback(this.OnIsValidConnectorOperationCompleted);
-            }
-            this.InvokeAsync("IsValidConnector", new object[] {
-                        connectorId}, this.IsValidConnectorOperationCompleted, userState);
-        }
-        
-        private void OnIsValidConnectorOperationCompleted(object arg) {
-            if ((this.IsValidConnectorCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsValidConnectorCompleted(this, new IsValidConnectorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
         
         private void OnRemoveScheduledScansForInspectorOperationCompleted(object arg) {
