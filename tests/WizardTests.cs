@@ -84,6 +84,35 @@ namespace Tests
         }
 
         [Fact]
+        public void StepPastEitherEndKeepsTheCurrentScreen()
+        {
+            List<TestScreen> screens;
+            GenericWizardControl wizard = NewWizard( 3, out screens );
+            wizard.SetScreenAsOption( "Screen2", false );
+            wizard.OnNext();
+            wizard.OnNext();
+            Assert.Equal( 1, Current( wizard ) );
+            Assert.True( screens[ 1 ].Visible );
+            wizard.OnBack();
+            wizard.OnBack();
+            Assert.Equal( 0, Current( wizard ) );
+            Assert.True( screens[ 0 ].Visible );
+        }
+
+        [Fact]
+        public void RemovedScreensTakeTheirSideLabels()
+        {
+            List<TestScreen> screens;
+            GenericWizardControl wizard = NewWizard( 3, out screens );
+            wizard.RemoveAllScreensButFirst();
+            Assert.NotNull( screens[ 0 ].sectionLabel.Parent );
+            Assert.Null( screens[ 1 ].sectionLabel.Parent );
+            Assert.Null( screens[ 2 ].sectionLabel.Parent );
+            wizard.ResetAll();
+            Assert.Null( screens[ 0 ].sectionLabel.Parent );
+        }
+
+        [Fact]
         public void NextScreenIndexJumpsAndBackReturnsToOrigin()
         {
             List<TestScreen> screens;
@@ -145,6 +174,10 @@ namespace Tests
         {
             List<TestScreen> screens;
             GenericWizardControl wizard = NewWizard( 3, out screens );
+            screens[ 1 ].refuseFinish = true;
+            Click( screens[ 2 ].sectionLabel );
+            Assert.Equal( 0, Current( wizard ) );
+            screens[ 1 ].refuseFinish = false;
             Click( screens[ 2 ].sectionLabel );
             Assert.Equal( 2, Current( wizard ) );
             Assert.True( screens[ 2 ].Visible );

@@ -22,10 +22,9 @@ namespace Utility.GenericWizard
         /// </summary>
         int screenIndex = -1;
         /// <summary>
-        /// Static, so the direction is shared by every wizard instance. ShowScreenByIndex reads it
-        /// to choose which way to step past hidden or skipped screens.
+        /// ShowScreenByIndex reads it to choose which way to step past hidden or skipped screens.
         /// </summary>
-        static bool movingBackwards = false;
+        bool movingBackwards = false;
         Dictionary<string, object> sharedData = new Dictionary<string, object>();
         /// <summary>
         /// Highlight for the current screen's side label. HideAllScreens sets every label back to
@@ -63,7 +62,10 @@ namespace Utility.GenericWizard
         public void RemoveAllScreens()
         {
             foreach ( WizardScreen sc in screens )
+            {
                 wizardPanel.Controls.Remove( sc );
+                screensPanel.Controls.Remove( sc.sectionLabel );
+            }
 
             screens.Clear();
             sideLabels.Clear();
@@ -78,7 +80,10 @@ namespace Utility.GenericWizard
             try
             {
                 for (int i = 1; i < screens.Count; i++ )
+                {
                     wizardPanel.Controls.Remove( screens[i] );
+                    screensPanel.Controls.Remove( screens[i].sectionLabel );
+                }
 
                 screens.RemoveRange( 1, screens.Count - 1 );
 
@@ -259,36 +264,30 @@ namespace Utility.GenericWizard
             if ( screens.Count < 1 )
                 return "No screens loaded.";
 
-            ShowScreenByIndex(0);
-            return "";
+            return ShowScreenByIndex(0);
         }
 
         public string ShowScreenByIndex(int index)
         {
             try
             {
-                // Also resets every label's color, so only the screen shown below keeps the
-                // highlight.
-                HideAllScreens();
                 WizardScreen sc = screens[ index ];
                 // Screens marked as not an option are stepped over in the current direction. An
-                // index past either end throws inside the try, and the exception message is
-                // returned.
+                // index past either end throws inside the try, the exception message is returned
+                // and the current screen stays shown.
                 if ( sc.isOption == false )
                 {
                     if ( movingBackwards )
                     {
-                        ShowScreenByIndex( index - 1 );
+                        return ShowScreenByIndex( index - 1 );
                     }
                     else
                     {
-                        ShowScreenByIndex( index + 1);
+                        return ShowScreenByIndex( index + 1);
                     }
-                    return "";
                 }
 
                 sc.touched = true;
-                sc.sectionLabel.BackColor = menuSelectedColor;
 
 
 
@@ -300,7 +299,7 @@ namespace Utility.GenericWizard
                     if ( movingBackwards )
                     {
                         sc.sectionLabel.Font = WizardScreen.normalFont;
-                        ShowScreenByIndex( index - 1 );
+                        return ShowScreenByIndex( index - 1 );
                     }
                     else
                     {
@@ -308,11 +307,14 @@ namespace Utility.GenericWizard
                         {
                             return "";
                         }
-                        ShowScreenByIndex( index + 1);
+                        return ShowScreenByIndex( index + 1);
                     }
-                    return "";
                 }
 
+                // Also resets every label's color, so only the screen shown below keeps the
+                // highlight.
+                HideAllScreens();
+                sc.sectionLabel.BackColor = menuSelectedColor;
                 topLabel.Text = sc.screenTitle;
 
                 sc.Visible = true;
@@ -601,7 +603,7 @@ namespace Utility.GenericWizard
                 }
                 else
                 {
-                    if ( !ws.OnFinish() )
+                    if ( !sc.OnFinish() )
                         return;
                 }
                 index++;
