@@ -122,6 +122,9 @@ namespace Tests
             Assert.True( File.Exists( Path.Combine( dir, prefix + "a.ndf" ) ) );
             Assert.False( File.Exists( Path.Combine( Uploads, prefix + "d.zip" ) ) );
 
+            Run( "-id", "CONN-1001", "-d", dir, "-zipname", Path.Combine( dir, "missing", prefix + "bundle" ), "-t", "1" );
+            Assert.True( File.Exists( Path.Combine( dir, prefix + "a.ndf" ) ) );
+
             string output = Run( "-id", "CONN-1001", "-d", dir, "-zipname", Path.Combine( dir, prefix + "bundle" ) );
             Assert.Contains( "Final Result: SUCCESS", output );
             Assert.Equal( prefix + "d.zip", Uploaded( prefix + "d.zip" ) );
@@ -161,9 +164,11 @@ namespace Tests
 
             File.Delete( Path.Combine( Uploads, prefix + "n.ndf" ) );
             File.WriteAllText( Path.Combine( dir, prefix + "loose.ndf" ), "loose" );
+            WriteScan( Path.Combine( dir, prefix + "u.CDF" ), "cm" );
             Assert.Contains( "Final Result: SUCCESS", Run( "-id", "CONN-1001", "-cm", "-d", dir ) );
             Assert.Equal( prefix + "n.ndf", Uploaded( prefix + "n.ndf" ) );
             Assert.Equal( "loose", Uploaded( prefix + "loose.ndf" ) );
+            Assert.Contains( "scantype=cm", Metadata( prefix + "u.zip" ) );
         }
 
         [Fact]

@@ -192,11 +192,12 @@ namespace NetworkDetectiveConnector {
       /// </summary>
       public static string CalculateSHA1(string text, Encoding enc) {
          byte[] buffer = enc.GetBytes(text);
-         SHA1CryptoServiceProvider cryptoTransformSHA1 =
-             new SHA1CryptoServiceProvider();
-         string hash = BitConverter.ToString(
-             cryptoTransformSHA1.ComputeHash(buffer)).Replace("-", "");
-         return hash;
+         using(SHA1CryptoServiceProvider cryptoTransformSHA1 =
+             new SHA1CryptoServiceProvider()) {
+            string hash = BitConverter.ToString(
+                cryptoTransformSHA1.ComputeHash(buffer)).Replace("-", "");
+            return hash;
+         }
       }
 
       public static string GetCipher(string domain) {
@@ -235,9 +236,8 @@ namespace NetworkDetectiveConnector {
                // A null reply is not caught by this check and goes through the Replace call below;
                // the resulting exception is recorded as the error for that attempt.
                if(Options.wsHost != "") {
-                  // Derives the WCF host by replacing every occurrence of "go" in the name; any
-                  // other "go" inside the hostname is replaced as well.
-                  Options.wcfHost = Options.wsHost.Replace("go", "wcflb");
+                  // Derives the WCF host by replacing the first "go" in the name, its leading label.
+                  Options.wcfHost = new System.Text.RegularExpressions.Regex("go").Replace(Options.wsHost, "wcflb", 1);
                   return "";
                }
             } catch(Exception ex) {

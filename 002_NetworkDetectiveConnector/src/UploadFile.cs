@@ -74,8 +74,9 @@ namespace NetworkDetectiveConnector {
 
                Console.WriteLine("Success");
 
-               // Removal takes precedence over archiving. A failure in either one is caught below,
-               // so the upload is retried even though the server already accepted the data.
+               // Removal takes precedence over archiving. A failure in either one is only reported,
+               // as the server already accepted the data.
+               try {
                if(Options.removeFile == true) {
                   Console.WriteLine("Removing file");
                   File.Delete(localFilePath);
@@ -90,6 +91,9 @@ namespace NetworkDetectiveConnector {
                      File.Delete(localFilePath);
                      Console.WriteLine("Success");
                   }
+               }
+               } catch(Exception ex) {
+                  Console.WriteLine("Failed: " + ex.Message);
                }
 
                return "";

@@ -223,8 +223,8 @@ namespace NetworkDetectiveConnector {
 
                   // create zip with files
                   string zipReturn = Utility.Zip.Compress(Options.zipname, toZipList, "ziptmp");
-                  // delete those files that were zipped
-                  foreach(string thisFile in toZipList) {
+                  // delete those files that were zipped, only once the zip stands
+                  if(zipReturn == "") foreach(string thisFile in toZipList) {
                      try { File.Delete(thisFile); } catch { }
                   }
 
@@ -377,9 +377,8 @@ namespace NetworkDetectiveConnector {
                isCyberScan = GetIsCyberScan(thisFile);
                isEuiScan = GetIsEuiScan(thisFile);
 
-               // This replaces every ".cdf" in the full path, including in folder names, and is
-               // case-sensitive.
-               useFile = thisFile.Replace(".cdf", ".zip");
+               // Only the file's own extension, in any case, becomes ".zip".
+               useFile = Path.ChangeExtension(thisFile, ".zip");
 
                if(scanType != "") {
                   // The marker files share a fixed path and are rewritten for each group, so each
