@@ -49,5 +49,21 @@ namespace Tests
             Assert.False( checker.connected );
             Assert.True( watch.ElapsedMilliseconds < 2000 );
         }
+
+        [Fact]
+        public void PortCheckerGivesUpOnAHostThatDropsItsConnects()
+        {
+            // A full accept queue makes the host drop further connects, which stay pending.
+            TcpListener listener = new TcpListener( IPAddress.Loopback, 0 );
+            listener.Start( 1 );
+            int port = ( (IPEndPoint)listener.LocalEndpoint ).Port;
+            TcpClient[] queued = { new TcpClient( "127.0.0.1", port ), new TcpClient( "127.0.0.1", port ) };
+            PortChecker checker = new PortChecker( "127.0.0.1", port, 500, 2 );
+            Thread check = new Thread( checker.DoCheck );
+            check.Start();
+            Assert.True( check.Join( 5000 ) );
+            Assert.False( checker.connected );
+            listener.Stop();
+        }
     }
 }

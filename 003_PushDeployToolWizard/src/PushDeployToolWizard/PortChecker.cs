@@ -74,7 +74,8 @@ namespace PushDeployToolWizard
         {
             foreach (var kvp in tcpPortObjects)
             {
-                try { kvp.Key.EndConnect(kvp.Value); } catch { }
+                // A connect still pending is not waited for; closing the client ends it.
+                try { if (kvp.Value.IsCompleted) kvp.Key.EndConnect(kvp.Value); } catch { }
                 try
                 {
                     NetworkStream stream = kvp.Key.GetStream();
@@ -104,7 +105,8 @@ namespace PushDeployToolWizard
                         if (i != 0) { Thread.Sleep(250); }
                         TcpClient currTcp = new TcpClient();
                         IAsyncResult ar = currTcp.BeginConnect(host, port, TcpPortConnectCallback, currTcp);
-                        tcpPortObjects.Add(currTcp, ar);
+                        // A callback may be closing every client already added.
+                        lock (mylock) { tcpPortObjects.Add(currTcp, ar); }
                     }
                 }
                 catch { }
