@@ -77,21 +77,21 @@ namespace NetworkDetectiveConnector {
                // Removal takes precedence over archiving. A failure in either one is only reported,
                // as the server already accepted the data.
                try {
-               if(Options.removeFile == true) {
-                  Console.WriteLine("Removing file");
-                  File.Delete(localFilePath);
-                  Console.WriteLine("Success");
-               } else {
-                  if(Options.archiveDir != "") {
-                     Console.WriteLine("Archiving file");
-                     string shortFilename = Path.GetFileName(localFilePath);
-                     // The archive path is joined with a literal backslash, so archiveDir is
-                     // expected to have no trailing separator.
-                     Utility.MyUtility.CopyFileWithCreateDir(localFilePath, Options.archiveDir + @"\" + shortFilename);
+                  if(Options.removeFile == true) {
+                     Console.WriteLine("Removing file");
                      File.Delete(localFilePath);
                      Console.WriteLine("Success");
+                  } else {
+                     if(Options.archiveDir != "") {
+                        Console.WriteLine("Archiving file");
+                        string shortFilename = Path.GetFileName(localFilePath);
+                        // The archive path is joined with a literal backslash, so archiveDir is
+                        // expected to have no trailing separator.
+                        Utility.MyUtility.CopyFileWithCreateDir(localFilePath, Options.archiveDir + @"\" + shortFilename);
+                        File.Delete(localFilePath);
+                        Console.WriteLine("Success");
+                     }
                   }
-               }
                } catch(Exception ex) {
                   Console.WriteLine("Failed: " + ex.Message);
                }
