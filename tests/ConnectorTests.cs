@@ -17,7 +17,7 @@ namespace Tests
         public static string Run( params string[] args )
         {
             ProcessStartInfo info = new ProcessStartInfo( "mono" );
-            info.Arguments = Path.Combine( Root, "002_NetworkDetectiveConnector/bin/Debug/net48/NetworkDetectiveConnector.exe" );
+            info.Arguments = Path.Combine( Root, "NetworkDetectiveConnector/bin/Debug/net48/NetworkDetectiveConnector.exe" );
             foreach ( string arg in args )
                 info.Arguments += " \"" + arg + "\"";
             info.UseShellExecute = false;
