@@ -194,21 +194,15 @@ namespace NetworkDetectiveConnector {
          byte[] buffer = enc.GetBytes(text);
          using(SHA1CryptoServiceProvider cryptoTransformSHA1 =
              new SHA1CryptoServiceProvider()) {
-            string hash = BitConverter.ToString(
+            return BitConverter.ToString(
                 cryptoTransformSHA1.ComputeHash(buffer)).Replace("-", "");
-            return hash;
          }
       }
 
       public static string GetCipher(string domain) {
-         string result = "";
-
          // The constant suffix is hashed together with the domain, so the server must compute the
          // hash over exactly the same ASCII string.
-         result = CalculateSHA1(domain + "CIPHER_SALT_PLACEHOLDER", Encoding.ASCII);
-
-         return result;
-
+         return CalculateSHA1(domain + "CIPHER_SALT_PLACEHOLDER", Encoding.ASCII);
       }
 
       /// <summary>

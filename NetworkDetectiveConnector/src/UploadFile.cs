@@ -70,7 +70,7 @@ namespace NetworkDetectiveConnector {
 
                CALTERO_WCF.IConnectorTransfer instance = factory.CreateChannel();
 
-               CALTERO_WCF.ConnectorResponse response = instance.PutConnectorData(request);
+               instance.PutConnectorData(request);
 
                Console.WriteLine("Success");
 

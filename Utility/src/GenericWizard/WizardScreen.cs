@@ -136,8 +136,6 @@ namespace Utility.GenericWizard
         /// </summary>
         public virtual void Button_Click(object sender, EventArgs e)
         {
-            Button sentBtn = sender as Button;
-
             // wizardControl is set only by AddScreen, so this needs the screen added first.
             wizardControl.SetActiveScreen( this );
         }
