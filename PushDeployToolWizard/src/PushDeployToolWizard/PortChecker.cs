@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Net;
 using System.Net.Sockets;
 using System.Threading;
-using System.Diagnostics;
 
 namespace PushDeployToolWizard
 {
@@ -47,9 +45,6 @@ namespace PushDeployToolWizard
                         {
                             if (client.Connected == true)
                             {
-                                IPEndPoint addr = client.Client.RemoteEndPoint as IPEndPoint;
-                                int locOpenPort = addr.Port;
-
                                 if (client.Connected)
                                 {
                                     this.connected = true;
@@ -79,7 +74,7 @@ namespace PushDeployToolWizard
                 try
                 {
                     NetworkStream stream = kvp.Key.GetStream();
-                    if (stream != null) { kvp.Key.GetStream().Close(); }
+                    if (stream != null) { stream.Close(); }
                 }
                 catch { }
                 try { kvp.Key.Close(); } catch { }
@@ -88,8 +83,6 @@ namespace PushDeployToolWizard
 
         public void DoCheck()
         {
-            Stopwatch stopWatch = new Stopwatch();
-            stopWatch.Start();
             try
             {
                 try
@@ -113,19 +106,18 @@ namespace PushDeployToolWizard
                 // The time limit starts after all attempts are issued, so the total wait can
                 // exceed timeout by the spacing delays.
                 DateTime endTime = DateTime.UtcNow + new TimeSpan(0, 0, 0, 0, timeout);
-                bool ranOfTime = false;
+                bool ranOutOfTime = false;
                 // If an exception stops the loop early, completed never reaches sweeps and only
                 // the time limit ends this wait.
                 while (completed != sweeps)
                 {
                     Thread.Sleep(10);
-                    if (!ranOfTime && DateTime.UtcNow > endTime) { ranOfTime = true; break; }
+                    if (!ranOutOfTime && DateTime.UtcNow > endTime) { ranOutOfTime = true; break; }
                 }
             }
             catch { }
             // Runs even on timeout so that no socket stays open after the check.
             CloseTcpConnections();
-            stopWatch.Stop();
         }
 
     }
