@@ -98,9 +98,9 @@ namespace NetworkDetectiveConnector {
          if(Options.testOnly) {
             // This validates the connector ID a second time, after the check just above has
             // already passed.
-            string testConnId = ValidConnectorId();
-            if(testConnId != "") {
-               Console.WriteLine("Final Result: FAILED: " + testConnId);
+            string testError = ValidConnectorId();
+            if(testError != "") {
+               Console.WriteLine("Final Result: FAILED: " + testError);
             }
             else {
                errCode = Options.GetWsHost();
@@ -346,7 +346,7 @@ namespace NetworkDetectiveConnector {
          }
 
          string errMsg = "";
-         List<string> allFiles = new List<string>();
+         List<string> failedFiles = new List<string>();
          List<string> extraFiles = new List<string>();
          string scanType = "";
          bool isCyberScan = false;
@@ -423,15 +423,15 @@ namespace NetworkDetectiveConnector {
             string did = UploadFile.DoFileUpload(useFile);
 
             if(did != "") {
-               allFiles.Add(thisFile);
+               failedFiles.Add(thisFile);
             }
 
          }
 
-         if(allFiles.Count == 0) {
+         if(failedFiles.Count == 0) {
             errMsg = "";
          } else {
-            errMsg = string.Format("{0} file(s) failed to upload.", allFiles.Count);
+            errMsg = string.Format("{0} file(s) failed to upload.", failedFiles.Count);
          }
 
          return errMsg;

@@ -27,7 +27,7 @@ namespace PushDeployToolWizard
         /// </summary>
         public static string remoteWorkDir = "NetworkDetectivePushDeploy";
         public static string ndcFile = "NetworkDetectiveDataCollectorBins.exe";
-        public static string ndcFilArgs = "-y";
+        public static string ndcFileArgs = "-y";
 
     }
 }
